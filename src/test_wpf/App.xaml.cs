@@ -33,7 +33,7 @@ namespace test_wpf {
 			try {
 				// Reading Status queries the service; errors are swallowed, never affecting exit
 				// code.
-				using (var m = new ServiceController("wuauserv")) { var x = m.Status; }
+				using (var service = new ServiceController("wuauserv")) { _ = service.Status; }
 			} catch {}
 		}
 	}
